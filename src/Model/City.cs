@@ -1,0 +1,11 @@
+using System;
+namespace Maticsoft.Model
+{
+	/// <summary>
+	/// 城市
+	/// </summary>
+	[Serializable]
+	public class City
+	{
+	}
+}

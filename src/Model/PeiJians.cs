@@ -1,0 +1,11 @@
+using System;
+namespace Maticsoft.Model
+{
+	/// <summary>
+	/// 配件
+	/// </summary>
+	[Serializable]
+	public class PeiJians
+	{
+	}
+}
