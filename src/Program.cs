@@ -11,6 +11,9 @@ namespace CarRepair
         [STAThread]
         static void Main()
         {
+            // Under Mono a service call made on the UI thread can hang once WinForms installs its
+            // SynchronizationContext there: the HTTP client posts its completion to the waiting thread.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());

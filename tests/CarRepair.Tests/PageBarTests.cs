@@ -3,7 +3,7 @@ using Xunit;
 
 namespace CarRepair.Tests
 {
-    public class PageBarTests
+    public class PageBarTests : UiTests
     {
         private static string State(PageBar bar)
         {

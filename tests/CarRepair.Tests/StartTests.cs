@@ -4,7 +4,7 @@ using Xunit;
 
 namespace CarRepair.Tests
 {
-    public class StartTests
+    public class StartTests : UiTests
     {
         [Fact]
         public void MainFormOpensWithTheQueryScreen()
