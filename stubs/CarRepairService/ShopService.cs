@@ -18,7 +18,7 @@ using Maticsoft.Model;
 namespace CarRepairService
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false, IncludeExceptionDetailInFaults = true)]
-    public class ShopService : IDepartment, IBaseSetup, IJianYans
+    public class ShopService : IDepartment, IBaseSetup, IJianYans, IGongDan
     {
         private readonly DataSet data = new DataSet();
 
@@ -71,9 +71,9 @@ namespace CarRepairService
         /// <summary>
         /// The rows of a table that a filter keeps, as a DataSet holding a copy of them.
         /// </summary>
-        private DataSet Query(string table, string strWhere, string sort = "")
+        private DataSet Query(string table, string strWhere)
         {
-            return Copy(table, data.Tables[table].Select(strWhere, sort));
+            return Copy(table, data.Tables[table].Select(strWhere));
         }
 
         private DataSet Copy(string table, IEnumerable<DataRow> rows)
@@ -160,6 +160,37 @@ namespace CarRepairService
         }
 
         public List<JianYans> GetModelList_JY(string strWhere) { throw new NotSupportedException(); }
+        #endregion
+
+        #region IGongDan
+        public int GetRecordCount_GongDan(string strWhere)
+        {
+            return data.Tables["GongDan"].Select(strWhere).Length;
+        }
+
+        public DataSet GetList_GongDan(string strWhere)
+        {
+            return Query("GongDan", strWhere);
+        }
+
+        /// <summary>
+        /// Page CurrentPage (from 1) of the rows the condition keeps, in ID order.
+        /// </summary>
+        public DataSet GetPageList_GongDan(int PerPageCount, int CurrentPage, string Condition)
+        {
+            return Copy("GongDan", data.Tables["GongDan"].Select(Condition, "ID").Skip((CurrentPage - 1) * PerPageCount).Take(PerPageCount));
+        }
+
+        public bool Add_GongDan(GongDan model) { throw new NotSupportedException(); }
+        public bool Delete_GongDan(int ID) { throw new NotSupportedException(); }
+        public bool DeleteByGongDanNumber_GongDan(string GongDanNumber) { throw new NotSupportedException(); }
+        public bool Update_GongDan(GongDan model) { throw new NotSupportedException(); }
+        public GongDan GetModel_GongDan(int ID) { throw new NotSupportedException(); }
+        public List<GongDan> GetModelList_GongDan(string strWhere) { throw new NotSupportedException(); }
+        public string GetLastWeiHuDate(string FDJ, DateTime LastTime) { throw new NotSupportedException(); }
+        public DataSet GetXiaoFei_Year(string strWhere) { throw new NotSupportedException(); }
+        public DataSet GetXiaoFei_Month(string strWhere) { throw new NotSupportedException(); }
+        public DataSet GetCaiLiaoTongJi(string strWhere) { throw new NotSupportedException(); }
         #endregion
     }
 }
