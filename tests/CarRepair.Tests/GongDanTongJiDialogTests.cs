@@ -93,43 +93,43 @@ namespace CarRepair.Tests
             }
         }
 
-        /// <summary>
-        /// Sees whether the wait window, shown, is sent any message.
-        /// </summary>
-        private class WaitWindowSpy : IMessageFilter
-        {
-            public bool Shown;
-
-            public bool PreFilterMessage(ref Message m)
-            {
-                ProcessDialog dlg = Control.FromHandle(m.HWnd) as ProcessDialog;
-                Shown |= dlg != null && dlg.Visible;
-                return false;
-            }
-        }
-
         [Fact]
         public void ReportWritesTheMatchingWorkOrdersAndTheirSums()
         {
             string csv = Path.GetFullPath("工单列表.csv");
             File.Delete(csv);
-            WaitWindowSpy spy = new WaitWindowSpy();
-            Application.AddMessageFilter(spy);
-            using (MainForm form = new MainForm())
+            // The wait window may be open for a few milliseconds only: another thread watches for it.
+            bool waitShown = false, done = false;
+            Thread watch = new Thread(() =>
             {
-                GongDanTongJiDialog screen = Open(form);
-                AskForUnsettledOfZhangInNovember(screen);
-                Assert.Equal(new[] { "确定要生成报表吗？" }, Ui.Answer(Ui.Find<Button>(screen, "bt_Excel").PerformClick, DialogResult.Yes));
-                DateTime until = DateTime.Now.AddSeconds(60);
-                while (!(File.Exists(csv) && File.ReadAllText(csv).Contains("合计")) && DateTime.Now < until)
+                while (!done)
+                    try { waitShown |= Application.OpenForms.OfType<ProcessDialog>().Any(f => f.Visible); }
+                    catch (Exception) { } // the list of forms changed while it was read
+            }) { IsBackground = true };
+            watch.Start();
+            try
+            {
+                using (MainForm form = new MainForm())
                 {
+                    GongDanTongJiDialog screen = Open(form);
+                    AskForUnsettledOfZhangInNovember(screen);
+                    Assert.Equal(new[] { "确定要生成报表吗？" }, Ui.Answer(Ui.Find<Button>(screen, "bt_Excel").PerformClick, DialogResult.Yes));
+                    DateTime until = DateTime.Now.AddSeconds(60);
+                    while (!(File.Exists(csv) && File.ReadAllText(csv).Contains("合计")) && DateTime.Now < until)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(20);
+                    }
                     Application.DoEvents();
-                    Thread.Sleep(20);
+                    done = true;
+                    watch.Join();
+                    Assert.True(waitShown);
+                    Assert.DoesNotContain(Application.OpenForms.OfType<ProcessDialog>(), f => f.Visible);
                 }
-                Application.DoEvents();
-                Application.RemoveMessageFilter(spy);
-                Assert.True(spy.Shown);
-                Assert.DoesNotContain(Application.OpenForms.OfType<ProcessDialog>(), f => f.Visible);
+            }
+            finally
+            {
+                done = true;
             }
             string[] lines = File.ReadAllLines(csv);
             File.Delete(csv);
