@@ -137,7 +137,8 @@ namespace CarRepair
             this.BeginInvoke(ShowMyWaitThread);
 
             CarRepair.CarRepairService.GongDanClient clt = new CarRepair.CarRepairService.GongDanClient();
-            DataTable dt = clt.GetList_GongDan(MakeCondition()).Tables[0];
+            // 查询条件在界面线程读取；这次调用排在 ShowWait 之后，返回时等待窗口和 delegateTiShi 都已建立
+            DataTable dt = clt.GetList_GongDan((string)this.Invoke(new Func<string>(MakeCondition))).Tables[0];
 
             this.BeginInvoke(delegateTiShi, "正在生成报表，请稍等...", dt.Rows.Count, 1);
 
@@ -154,7 +155,7 @@ namespace CarRepair
             exce.SetFont(exce.GetRange(2, 1, 2, 15), false, Color.Black, 9, "宋体");
 
             exce.Merge(2, 1, 2, 4);
-            exce.SetCell(2, 1, "开始日期：" + txt_StartDate.Value.ToString("yyyy-MM-dd") + "      截止日期：" + txt_EndDate.Value.ToString("yyyy-MM-dd"));
+            exce.SetCell(2, 1, (string)this.Invoke(new Func<string>(() => "开始日期：" + txt_StartDate.Value.ToString("yyyy-MM-dd") + "      截止日期：" + txt_EndDate.Value.ToString("yyyy-MM-dd"))));
 
             exce.SetBorder(exce.GetRange(3, 1, 4 + dt.Rows.Count, 15));
             exce.SetFont(exce.GetRange(3, 1, 3, 15), true, Color.Black, 9, "宋体");

@@ -99,11 +99,22 @@ namespace CarRepair.Tests
             string csv = Path.GetFullPath("工单列表.csv");
             File.Delete(csv);
             // The wait window may be open for a few milliseconds only: another thread watches for it.
-            bool waitShown = false, done = false;
+            // One still open after 30 s is closed, so that the test fails rather than hangs.
+            bool waitShown = false, waitStuck = false, done = false;
+            DateTime stuckAt = DateTime.Now.AddSeconds(30);
             Thread watch = new Thread(() =>
             {
                 while (!done)
-                    try { waitShown |= Application.OpenForms.OfType<ProcessDialog>().Any(f => f.Visible); }
+                    try
+                    {
+                        ProcessDialog wait = Application.OpenForms.OfType<ProcessDialog>().FirstOrDefault(f => f.Visible);
+                        waitShown |= wait != null;
+                        if (wait != null && DateTime.Now > stuckAt && !waitStuck)
+                        {
+                            waitStuck = true;
+                            wait.BeginInvoke(new MethodInvoker(wait.Close));
+                        }
+                    }
                     catch (Exception) { } // the list of forms changed while it was read
             }) { IsBackground = true };
             watch.Start();
@@ -113,7 +124,11 @@ namespace CarRepair.Tests
                 {
                     GongDanTongJiDialog screen = Open(form);
                     AskForUnsettledOfZhangInNovember(screen);
+                    Ui.Find<Button>(screen, "bt_Find").PerformClick();
                     Assert.Equal(new[] { "确定要生成报表吗？" }, Ui.Answer(Ui.Find<Button>(screen, "bt_Excel").PerformClick, DialogResult.Yes));
+                    // The UI thread is busy for a moment, so the service answers the report's thread
+                    // before the wait window opens.
+                    Thread.Sleep(1000);
                     DateTime until = DateTime.Now.AddSeconds(60);
                     while (!(File.Exists(csv) && File.ReadAllText(csv).Contains("合计")) && DateTime.Now < until)
                     {
@@ -124,6 +139,7 @@ namespace CarRepair.Tests
                     done = true;
                     watch.Join();
                     Assert.True(waitShown);
+                    Assert.False(waitStuck);
                     Assert.DoesNotContain(Application.OpenForms.OfType<ProcessDialog>(), f => f.Visible);
                 }
             }
