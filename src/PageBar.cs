@@ -49,13 +49,21 @@ namespace CarRepair
                     TotalPage = n + 1;
 
                 // Zero means no page chosen yet. An existing page number is kept, so a refresh
-                // stays on the same page.
+                // stays on the same page; one past the last page (records deleted meanwhile) moves to
+                // the last page, which is loaded again.
                 if (CurrentPage == 0)
                     CurrentPage = 1;
+                else if (CurrentPage > TotalPage)
+                {
+                    CurrentPage = TotalPage;
+                    this.OnShowDataGridView();
+                }
                 PageState.Text = "共" + TotalRecord + "条记录 第 " + CurrentPage + " 页/共 " + TotalPage + " 页";
             }
             else
             {
+                TotalPage = 0;
+                CurrentPage = 0;
                 PageState.Text = "共0条记录 第0页/共0页";
             }
             // PageState sizes itself to its text, so the label is re-centred and the link panel

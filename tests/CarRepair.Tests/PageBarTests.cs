@@ -24,6 +24,14 @@ namespace CarRepair.Tests
             Assert.Equal(2, bar.TotalPage);
             Assert.Equal(2, bar.CurrentPage);
 
+            // Records deleted meanwhile: the page past the last one gives way to the last, loaded again.
+            int shown = 0;
+            bar.ShowDataGridView += () => shown++;
+            bar.TotalRecord = 5;
+            bar.MakePager();
+            Assert.Equal("共5条记录 第 1 页/共 1 页", State(bar));
+            Assert.Equal(1, shown);
+
             bar.TotalRecord = 0;
             bar.MakePager();
             Assert.Equal("共0条记录 第0页/共0页", State(bar));
@@ -50,6 +58,12 @@ namespace CarRepair.Tests
             Assert.Equal("共35条记录 第 3 页/共 4 页", State(bar));
             Ui.ClickLink(bar, "FirstPage");
             Assert.Equal(1, bar.CurrentPage);
+            Assert.Equal(4, shown);
+
+            // No records left: no page to go to.
+            bar.TotalRecord = 0;
+            bar.MakePager();
+            Ui.ClickLink(bar, "NextPage");
             Assert.Equal(4, shown);
         }
 
