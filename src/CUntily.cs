@@ -27,7 +27,10 @@ namespace CarRepair
                 // Only OleDbException is rewrapped, and only its message is carried over.
                 throw new Exception(e.Message);
             }
-            conn.Close();
+            finally
+            {
+                conn.Close();
+            }
             return ds;
         }
 

@@ -203,6 +203,7 @@ namespace CarRepair
 			DepartmentClient departmentClient = new DepartmentClient();
 			// This runs synchronously in Load, so the form is not shown until the service answers.
 			Department model_Department = departmentClient.GetModel_Department();
+			departmentClient.Close();
 			// On null every box stays empty, and a later save sends those empty strings.
 			if (model_Department != null)
 			{
@@ -244,6 +245,7 @@ namespace CarRepair
 				{
 					MessageBox.Show("修改失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
+				departmentClient.Close();
 			}
 		}
 		private void bt_Cancel_Click(object sender, EventArgs e)

@@ -85,6 +85,7 @@ namespace CarRepair
             CarRepair.CarRepairService.GongDanClient clt = new CarRepair.CarRepairService.GongDanClient();
             pageBar1.TotalRecord = clt.GetRecordCount_GongDan(dataGridViewCondition);
             dataGridView1.DataSource = clt.GetPageList_GongDan(pageBar1.PageSize, pageBar1.CurrentPage, dataGridViewCondition).Tables[0];
+            clt.Close();
             pageBar1.MakePager();
         }
 
@@ -139,6 +140,7 @@ namespace CarRepair
             CarRepair.CarRepairService.GongDanClient clt = new CarRepair.CarRepairService.GongDanClient();
             // 查询条件在界面线程读取；这次调用排在 ShowWait 之后，返回时等待窗口和 delegateTiShi 都已建立
             DataTable dt = clt.GetList_GongDan((string)this.Invoke(new Func<string>(MakeCondition))).Tables[0];
+            clt.Close();
 
             this.BeginInvoke(delegateTiShi, "正在生成报表，请稍等...", dt.Rows.Count, 1);
 

@@ -25,6 +25,7 @@ namespace CarRepair
             // One call loads both kinds. Each SetupContent goes to the combo for its kind as both
             // text and value, and other kinds are skipped.
             List<BaseSetups> list = bs.GetModelList_BaseSetup(" SetupKind in ('检验项目','检验结果') ");
+            bs.Close();
             for (int i = 0; i < list.Count; i++)
             {
                 if(list[i].SetupKind=="检验项目")
@@ -45,6 +46,7 @@ namespace CarRepair
             // Single quotes are doubled so the number fits inside the quoted filter. A null number
             // becomes an empty string.
             dataGridView1.DataSource = db.GetList_JY("GongDanNumber='" + (m_GongDanNumber ?? "").Replace("'", "''") + "'").Tables[0];
+            db.Close();
             // Every reload clears the selection, so update and delete need a fresh row click.
             m_ID = -1;
         }
@@ -61,6 +63,7 @@ namespace CarRepair
             // as it is, with no message.
             if (db.Add_JY(dm))
                 FillDataGrid();
+            db.Close();
         }
 
 
@@ -95,6 +98,7 @@ namespace CarRepair
                 
                 if (db.Update_JY(m))
                     FillDataGrid();
+                db.Close();
             }
         }
 
@@ -111,6 +115,7 @@ namespace CarRepair
                 JianYansClient db = new JianYansClient();
                 if (db.Delete_JY(m_ID))
                     FillDataGrid();
+                db.Close();
             }
         }
         #endregion
