@@ -86,7 +86,7 @@ namespace CarRepair.CarRepairService
             inValue.GongDanNumber = GongDanNumber;
             inValue.UserName = UserName;
             inValue.FileData = FileData;
-            CarRepair.CarRepairService.UploadFileResponse retVal = ((CarRepair.CarRepairService.IArchive)(this)).UploadFile(inValue);
+            ((CarRepair.CarRepairService.IArchive)(this)).UploadFile(inValue);
 
         }
 
